@@ -5,11 +5,11 @@ using UnityEngine;
 /// </summary>
 public class stay : MonoBehaviour {
 
-	Rigidbody rid;
+	Rigidbody body;
 
 	// Use this for initialization
 	void Start () {
-		rid=this.GetComponent<Rigidbody>();
+		body=this.GetComponent<Rigidbody>();
 	}
 	
 	// Update is called once per frame
@@ -20,6 +20,6 @@ public class stay : MonoBehaviour {
 	public void OnCollisionEnter(Collision other)
 	{
 		// Freezes it on first contact; later hits set the same flag again.
-		rid.isKinematic=true;
+		body.isKinematic=true;
 	}
 }
